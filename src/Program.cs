@@ -19,13 +19,14 @@ namespace global_header
             String global_header = ".active";
             try
             {
-                // FindElement throws NoSuchElementException when nothing matches ".active"; only a
-                // failed assertion is caught, so a missing element ends the run instead of
-                // printing "wrapper".
                 Assert.AreEqual(true, driver.FindElement(By.CssSelector(global_header)).Displayed);
                 Console.WriteLine("gloabl header");
             }
             catch (AssertionException)
+            {
+                Console.WriteLine("wrapper");
+            }
+            catch (NoSuchElementException)
             {
                 Console.WriteLine("wrapper");
             }
