@@ -32,6 +32,7 @@ namespace global_header
             }
             // Keeps the console open until Enter.
             Console.ReadLine();
+            driver.Quit();
         }
     }
 }
